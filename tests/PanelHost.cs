@@ -1,0 +1,68 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SafetyPanel.Tests
+{
+	using ArchitectureLayer.Architecture;
+	using ParametersManager.Valorizations.Attributes;
+	using SafetyPanelStart;
+	using System;
+	using System.IO;
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// Loads the panel as the start does: the drive file, the kernel, a shown form, SetKernel then
+	/// BuildLayout.
+	/// </summary>
+	internal sealed class PanelHost : IDisposable
+	{
+		public const string STATES = "MDL#Environment|CFG#States|CFG#DeviceStates|PRM#";
+		public const string RAM = "MDL#DeviceParameters|CFG#RAM|PRM#";
+		public const string FIRMWARE = "MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Firmware Version";
+		public const string DISPLAYED_FIRMWARE = "MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Displayed Version";
+		public const string COMPATIBILITY_MODE = "MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#CompatibilityMode|ATB#value";
+
+		public readonly Drive Drive = Drive.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "drive.txt"));
+		public readonly SafetyPanel Panel = new SafetyPanel();
+		public Kernel Kernel;
+		private readonly Form form = new Form();
+
+		public PanelHost()
+		{
+			this.Kernel = Program.CreateKernel(this.Drive);
+			this.form.ClientSize = this.Panel.Size;
+			this.form.Controls.Add(this.Panel);
+			this.form.Show();
+		}
+
+		public void Open()
+		{
+			this.Panel.SetKernel(this.Kernel);
+			this.Panel.BuildLayout(string.Empty);
+		}
+
+		public void Set(string path, string value)
+		{
+			this.Drive.GetAttribute(path).Value = value;
+		}
+
+		public T Find<T>(string name) where T : Control
+		{
+			return (T) this.Panel.Controls.Find(name, true)[0];
+		}
+
+		public string Text(string name)
+		{
+			return this.Find<Control>(name).Text;
+		}
+
+		public bool Enabled(string name)
+		{
+			return this.Find<Control>(name).Enabled;
+		}
+
+		public void Dispose()
+		{
+			this.form.Dispose();
+		}
+	}
+}
