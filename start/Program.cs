@@ -12,11 +12,13 @@ namespace SafetyPanelStart
 	public static class Program
 	{
 		/// <summary>
-		/// The host's kernel on this drive.
+		/// The host's kernel on this drive, with its safety service.
 		/// </summary>
 		public static Kernel CreateKernel(Drive drive)
 		{
-			return new Kernel(drive);
+			Kernel kernel = new Kernel(drive);
+			kernel.ServicesManager.Services["SafetyServicesManager"] = new SafetyServicesManager(drive).Execute;
+			return kernel;
 		}
 
 		/// <summary>

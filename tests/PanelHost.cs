@@ -7,7 +7,9 @@ namespace SafetyPanel.Tests
 	using SafetyPanelStart;
 	using System;
 	using System.IO;
+	using System.Threading;
 	using System.Windows.Forms;
+	using Xunit;
 
 	/// <summary>
 	/// Loads the panel as the start does: the drive file, the kernel, a shown form, SetKernel then
@@ -43,6 +45,29 @@ namespace SafetyPanel.Tests
 		public void Set(string path, string value)
 		{
 			this.Drive.GetAttribute(path).Value = value;
+		}
+
+		/// <summary>
+		/// Clicks the button and waits, bounded, for the worker that runs the safety service (the registered one, or
+		/// the given one); returns what the service received.
+		/// </summary>
+		public object[] Click(string name, Func<object[], object[]> service = null)
+		{
+			Func<object[], object[]> registered = service ?? this.Kernel.ServicesManager.Services["SafetyServicesManager"];
+			Thread worker = null;
+			object[] received = null;
+			this.Kernel.ServicesManager.Services["SafetyServicesManager"] = parameters =>
+			{
+				received = parameters;
+				worker = Thread.CurrentThread;
+				return registered(parameters);
+			};
+			this.Find<Button>(name).PerformClick();
+
+			Assert.True(SpinWait.SpinUntil(() => worker != null, 5000));
+			Assert.True(worker.Join(5000));
+			Assert.NotSame(Thread.CurrentThread, worker);
+			return received;
 		}
 
 		public T Find<T>(string name) where T : Control
