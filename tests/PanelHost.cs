@@ -25,7 +25,7 @@ namespace SafetyPanel.Tests
 
 		public readonly Drive Drive = Drive.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "drive.txt"));
 		public readonly SafetyPanel Panel = new SafetyPanel();
-		public Kernel Kernel;
+		public readonly Kernel Kernel;
 		private readonly Form form = new Form();
 
 		public PanelHost()
