@@ -31,7 +31,8 @@ namespace SafetyUtils
 
 	/// <summary>
 	/// Follows the drive's states (connection, safety password, safety, synchronization) and holds
-	/// its safety assignments. A state is on when its attribute reads "1".
+	/// its safety assignments. A state is on when its attribute reads "1"; its change event is raised
+	/// once its Initialize method has run (synchronization's from the start).
 	/// </summary>
 	public class StatesManager
 	{
@@ -68,11 +69,20 @@ namespace SafetyUtils
 
 		public SystemDeviceBrick SystemDeviceBrick { get; private set; }
 
-		public bool ConnectionStatus { get; private set; }
+		public bool ConnectionStatus
+		{
+			get { return this.connectionAttr.AsString().Equals("1"); }
+		}
 
-		public bool SafetyPasswordStatus { get; private set; }
+		public bool SafetyPasswordStatus
+		{
+			get { return this.safetyPasswordAttr.AsString().Equals("1"); }
+		}
 
-		public bool SafetyStatus { get; private set; }
+		public bool SafetyStatus
+		{
+			get { return this.safetyAttr.AsString().Equals("1"); }
+		}
 
 		public IAttribute hmisAttri { get; private set; }
 
@@ -84,20 +94,17 @@ namespace SafetyUtils
 
 		public void InitializeConnectionStatus()
 		{
-			this.ConnectionStatus = this.connectionAttr.AsString().Equals("1");
 			this.connectionAttr.ValueChanged += new IAttributeValueChangedHandler(this.connectionAttr_ValueChanged);
 		}
 
 		public void InitializeSafetyPassworsStatus()
 		{
-			this.SafetyPasswordStatus = this.safetyPasswordAttr.AsString().Equals("1");
 			this.safetyPasswordAttr.ValueChanged += new IAttributeValueChangedHandler(this.safetyPasswordAttr_ValueChanged);
 		}
 
 		public void InitializeSafeyStatus()
 		{
 			this.hmisAttri = this.GetParameter("HMIS");
-			this.SafetyStatus = this.safetyAttr.AsString().Equals("1");
 			this.safetyAttr.ValueChanged += new IAttributeValueChangedHandler(this.safetyAttr_ValueChanged);
 		}
 
@@ -113,7 +120,6 @@ namespace SafetyUtils
 
 		private void connectionAttr_ValueChanged(object sender, IAttribute attribute)
 		{
-			this.ConnectionStatus = attribute.AsString().Equals("1");
 			if (this.ConnectinSateChange != null)
 			{
 				this.ConnectinSateChange(this, new ConnectionStateArg());
@@ -122,7 +128,6 @@ namespace SafetyUtils
 
 		private void safetyPasswordAttr_ValueChanged(object sender, IAttribute attribute)
 		{
-			this.SafetyPasswordStatus = attribute.AsString().Equals("1");
 			if (this.SafetyPasswordSateChange != null)
 			{
 				this.SafetyPasswordSateChange(this, new SafetyPasswordStateArg());
@@ -131,7 +136,6 @@ namespace SafetyUtils
 
 		private void safetyAttr_ValueChanged(object sender, IAttribute attribute)
 		{
-			this.SafetyStatus = attribute.AsString().Equals("1");
 			if (this.SafetySateChange != null)
 			{
 				this.SafetySateChange(this, new SafetyStateArg());
