@@ -1,7 +1,5 @@
 namespace SafetyPanel.Tests
 {
-	using ArchitectureLayer.Architecture;
-	using System.Collections.Generic;
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Xunit;
@@ -136,7 +134,6 @@ namespace SafetyPanel.Tests
 		{
 			using (PanelHost host = new PanelHost())
 			{
-				host.Kernel.GetBrick<SystemDeviceBrick>().functionManager.ShowDialog = (msgConf, lines) => { };
 				host.Set(PanelHost.DISPLAYED_FIRMWARE, "V1.2IEXX");
 				host.Set(PanelHost.FIRMWARE, "V1.2IEXX");
 				host.Open();
@@ -156,14 +153,12 @@ namespace SafetyPanel.Tests
 		{
 			using (PanelHost host = new PanelHost())
 			{
-				List<string> shown = new List<string>();
-				host.Kernel.GetBrick<SystemDeviceBrick>().functionManager.ShowDialog = (msgConf, lines) => shown.AddRange(lines);
 				host.Set(PanelHost.DISPLAYED_FIRMWARE, displayed);
 				host.Set(PanelHost.FIRMWARE, reported);
 				host.Set(PanelHost.COMPATIBILITY_MODE, mode);
 				host.Open();
 
-				Assert.Contains(versions, Assert.Single(shown));
+				Assert.Contains(versions, Assert.Single(host.Shown));
 				Assert.False(host.Enabled("grpSafetyConf"));
 				Assert.False(host.Enabled("grpSafetyPassword"));
 				Assert.False(host.Enabled("btnImport"));
@@ -178,8 +173,6 @@ namespace SafetyPanel.Tests
 		{
 			using (PanelHost host = new PanelHost())
 			{
-				List<string> shown = new List<string>();
-				host.Kernel.GetBrick<SystemDeviceBrick>().functionManager.ShowDialog = (msgConf, lines) => shown.AddRange(lines);
 				host.Open();
 				host.Set(PanelHost.STATES + "Connection|ATB#value", connection);
 				host.Set(PanelHost.DISPLAYED_FIRMWARE, firmware);
@@ -192,7 +185,7 @@ namespace SafetyPanel.Tests
 
 				host.Set(PanelHost.FIRMWARE, "V2.5IEXX");
 				host.Set(PanelHost.STATES + "Synchronization|ATB#value", "1");
-				Assert.Single(shown);
+				Assert.Single(host.Shown);
 			}
 		}
 	}

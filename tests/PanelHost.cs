@@ -6,6 +6,7 @@ namespace SafetyPanel.Tests
 	using ParametersManager.Valorizations.Attributes;
 	using SafetyPanelStart;
 	using System;
+	using System.Collections.Generic;
 	using System.IO;
 	using System.Threading;
 	using System.Windows.Forms;
@@ -26,11 +27,17 @@ namespace SafetyPanel.Tests
 		public readonly Drive Drive = Drive.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "drive.txt"));
 		public readonly SafetyPanel Panel = new SafetyPanel();
 		public readonly Kernel Kernel;
+
+		/// <summary>
+		/// The lines of each message dialog, which the host would show as a modal box.
+		/// </summary>
+		public readonly List<string> Shown = new List<string>();
 		private readonly Form form = new Form();
 
 		public PanelHost()
 		{
 			this.Kernel = Program.CreateKernel(this.Drive);
+			this.Kernel.GetBrick<SystemDeviceBrick>().functionManager.ShowDialog = (msgConf, lines) => this.Shown.AddRange(lines);
 			this.form.ClientSize = this.Panel.Size;
 			this.form.Controls.Add(this.Panel);
 			this.form.Show();
