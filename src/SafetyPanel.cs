@@ -87,11 +87,14 @@ namespace SafetyPanel
 		/// </summary>
 		protected override void ScaleControl(SizeF factor, System.Windows.Forms.BoundsSpecified specified)
 		{
-			if ((this.CreateGraphics().DpiX != WIN_NORMAL_DPI)
-				|| (this.CreateGraphics().DpiY != WIN_NORMAL_DPI))
+			using (Graphics graphics = this.CreateGraphics())
 			{
-				base.ScaleControl(factor, specified);
-				this.scaleFactor = factor;
+				if ((graphics.DpiX != WIN_NORMAL_DPI)
+					|| (graphics.DpiY != WIN_NORMAL_DPI))
+				{
+					base.ScaleControl(factor, specified);
+					this.scaleFactor = factor;
+				}
 			}
 		}
 
@@ -146,16 +149,19 @@ namespace SafetyPanel
 				if (this.bIsScaled == false)
 				{
 					// if there is scaling, then shift the controls based on scale factor
-					if ((this.CreateGraphics().DpiX != WIN_NORMAL_DPI)
-						|| (this.CreateGraphics().DpiY != WIN_NORMAL_DPI))
+					using (Graphics graphics = this.CreateGraphics())
 					{
-						// Only Left is multiplied here. For example, with a factor of 1.5, Left
-						// 100 becomes 150.
-						this.ShiftControlsByScaleFactor();
-						this.ScaleSaftyButtons();
-						// This flag stops a later BuildLayout from multiplying the positions
-						// again. Two passes at 1.25 would give 1.5625.
-						this.bIsScaled = true;
+						if ((graphics.DpiX != WIN_NORMAL_DPI)
+							|| (graphics.DpiY != WIN_NORMAL_DPI))
+						{
+							// Only Left is multiplied here. For example, with a factor of 1.5, Left
+							// 100 becomes 150.
+							this.ShiftControlsByScaleFactor();
+							this.ScaleSaftyButtons();
+							// This flag stops a later BuildLayout from multiplying the positions
+							// again. Two passes at 1.25 would give 1.5625.
+							this.bIsScaled = true;
+						}
 					}
 				}	
 			}
@@ -175,15 +181,15 @@ namespace SafetyPanel
 			this.firmwareDispVersionAttr = (IAttribute) this.statesManager.SystemDeviceBrick.ParametersManager.GetElement("MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Displayed Version");
 			this.incompatModeAttribute = this.statesManager.ExtraDataParameterManagerBrick.parameterManagerPort.GetAttribute("MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#CompatibilityMode|ATB#value");
 
-			Trace.WriteLine("firmwareDispVersionAttr = " + this.firmwareDispVersionAttr.AsString() + " : firmwareVersionAttr : " + this.firmwareVersionAttr.AsString());
+			Trace.WriteLine("firmwareDispVersionAttr = " + this.firmwareDispVersionAttr?.AsString() + " : firmwareVersionAttr : " + this.firmwareVersionAttr?.AsString());
 
-            if (this.fwListFirstSet.Contains(this.firmwareDispVersionAttr.AsString()) && this.fwListFirstSet.Contains(this.firmwareVersionAttr.AsString()))
+            if (this.fwListFirstSet.Contains(this.firmwareDispVersionAttr?.AsString()) && this.fwListFirstSet.Contains(this.firmwareVersionAttr?.AsString()))
             {
                 // Hide the safety config buttons
                 this.btnCreateConf.Visible = false;
                 this.btnDuplicate.Visible = false;
             }
-            else if (this.fwListSecondSet.Contains(this.firmwareDispVersionAttr.AsString()) || this.fwListSecondSet.Contains(this.firmwareVersionAttr.AsString()))
+            else if (this.fwListSecondSet.Contains(this.firmwareDispVersionAttr?.AsString()) || this.fwListSecondSet.Contains(this.firmwareVersionAttr?.AsString()))
             {
                 // Show the configure, duplicate and import buttons in same way...
                 this.btnCreateConf.Visible = true;
@@ -315,7 +321,7 @@ namespace SafetyPanel
 		{
 			if (this.statesManager.ConnectionStatus == true)
 			{
-                if (this.fwListThirdSet.Contains(this.firmwareDispVersionAttr.AsString()))
+                if (this.fwListThirdSet.Contains(this.firmwareDispVersionAttr?.AsString()))
                 {
                     this.btnImport.Enabled = true;
                 }
@@ -379,6 +385,15 @@ namespace SafetyPanel
 		{
 			// Remove anything
 			this.LinkInformationFromDeviceParameters(false);
+			if (this.motorRunningAttr != null)
+			{
+				this.motorRunningAttr.ValueChanged -= new IAttributeValueChangedHandler(this.motorRunningAttr_ValueChanged);
+				this.currentInjectionAttr.ValueChanged -= new IAttributeValueChangedHandler(this.currentInjectionAttr_ValueChanged);
+				this.statesManager.ConnectinSateChange -= new ConnectAttributeValueChangedHandler(this.statesManager_ConnectinSateChange);
+				this.statesManager.SafetyPasswordSateChange -= new SafetyPasswordStatusAttributeValueChangedHandler(this.statesManager_SafetyPasswordSateChange);
+				this.statesManager.SafetySateChange -= new SafetyStatusAttributeValueChangedHandler(this.statesManager_SafetySateChange);
+				this.statesManager.SynchronizationSateChange -= new SynchronizationAttributeValueChangedHandler(this.statesManager_SynchronizationSateChange);
+			}
 			base.Unload();
 		}
 
@@ -494,8 +509,8 @@ namespace SafetyPanel
 			{
 				if (sender is Button)
 				{
-					// Kept in a field so the worker thread and the service receive the button that
-					// was clicked.
+					// Handed to the worker thread, so that a later click does not change the button
+					// that this run's service receives and its result applies to.
 					this.button = sender as Button;
 					if (this.button != null)
 					{
@@ -510,78 +525,87 @@ namespace SafetyPanel
                   
 
 					// Launch the services with the input parameter
-					Thread startThr = new Thread(new ThreadStart(this.LaunhSafetyServices));
+					Button clicked = this.button;
+					Thread startThr = new Thread(() => this.LaunhSafetyServices(clicked));
 					startThr.Start();
 				}
 			}
 		}
 
 		/// <summary>
-		/// Runs on the thread started by OnButtonClick. An int result maps 0 to false and any other
-		/// value to true. Anything else is cast to bool, and if that cast fails, the buttons are
-		/// refreshed with no LI update.
+		/// Runs on the thread started by OnButtonClick, and applies the result on the panel's thread.
+		/// An int result maps 0 to false and any other value to true. Anything else, null included,
+		/// is cast to bool, and if that cast fails, the buttons are refreshed with no LI update.
 		/// </summary>
-		private void LaunhSafetyServices()
+		private void LaunhSafetyServices(Button button)
 		{
 			// Launch the services with the input parameter
 			if (kernel.ServicesManager.SynchronousServiceRegistered("SafetyServicesManager"))
 			{
-				var resultEx = kernel.ServicesManager.ExecuteInternalService("SafetyServicesManager", new object[] { this.statesManager, this.button });
+				var resultEx = kernel.ServicesManager.ExecuteInternalService("SafetyServicesManager", new object[] { this.statesManager, button });
 
-				bool sucess;
-				try
+				// The controls are changed on the panel's own thread.
+				this.Invoke(new MethodInvoker(delegate
 				{
-					if (resultEx != null && resultEx[0] is int)
+					bool sucess;
+					try
 					{
-						if (((int)resultEx[0]) == 0) sucess = false;
-						else sucess = true;
+						if (resultEx != null && resultEx[0] is int)
+						{
+							if (((int)resultEx[0]) == 0) sucess = false;
+							else sucess = true;
+						}
+						else
+						{
+							sucess = (bool)resultEx[0];
+						}
 					}
-					else
+					catch (Exception exception) when (exception is InvalidCastException || exception is NullReferenceException)
 					{
-						sucess = (bool)resultEx[0];
+						this.InitializeButtonStates();
+						if (button.Name.Equals("btnImport"))
+						{
+							button.Enabled = true;
+						}
+						return;
 					}
-				}
-				catch (InvalidCastException)
-				{
+
+					// refresh the status...
 					this.InitializeButtonStates();
-					return;
-				}
 
-				// refresh the status...
-				this.InitializeButtonStates();
+					// InitializeButtonStates may have just enabled this button. A successful reset
+					// disables it again, and a failed reset leaves it enabled.
+					if (button.Name.Equals("btnResetPassword") & sucess)
+					{
+						button.Enabled = false;
+					}
+					else if (button.Name.Equals("btnResetPassword") && (!sucess))
+					{
+						// ResetPassword was failed, this means that the LI setting was not succeeded. fou such case, we enable the Rest password button. 
+						button.Enabled = true;
+					}
 
-				// InitializeButtonStates may have just enabled this button. A successful reset
-				// disables it again, and a failed reset leaves it enabled.
-				if (this.button.Name.Equals("btnResetPassword") & sucess)
-				{
-					this.button.Enabled = false;
-				}
-				else if (this.button.Name.Equals("btnResetPassword") && (!sucess))
-				{
-					// ResetPassword was failed, this means that the LI setting was not succeeded. fou such case, we enable the Rest password button. 
-					this.button.Enabled = true;
-				}
+					// The summary is cleared only after a successful safety reset.
+					if (button.Name.Equals("btnResetSafety") & sucess)
+					{
+						// Update the LI Sumary
+						this.UpdateLIOnReSetSafety();
+					}
 
-				// The summary is cleared only after a successful safety reset.
-				if (this.button.Name.Equals("btnResetSafety") & sucess)
-				{
-					// Update the LI Sumary
-					this.UpdateLIOnReSetSafety();
-				}
+					// The summary is redrawn after configure or duplicate whatever the result.
+					if (button.Name.Equals("btnConfigure") || button.Name.Equals("btnDuplicate"))
+					{
+						// Update the LI Sumary
+						this.UpdateLIOnConfigureSetSafety();
+					}
 
-				// The summary is redrawn after configure or duplicate whatever the result.
-				if (this.button.Name.Equals("btnConfigure") || this.button.Name.Equals("btnDuplicate"))
-				{
-					// Update the LI Sumary
-					this.UpdateLIOnConfigureSetSafety();
-				}
-
-				// Import is enabled again after every run, since InitializeButtonStates does not
-				// handle it.
-				if (this.button.Name.Equals("btnImport"))
-				{
-					button.Enabled = true;
-				}
+					// Import is enabled again after every run, since InitializeButtonStates does not
+					// handle it.
+					if (button.Name.Equals("btnImport"))
+					{
+						button.Enabled = true;
+					}
+				}));
 			}
 		}
 

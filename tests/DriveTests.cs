@@ -165,6 +165,20 @@ namespace SafetyPanel.Tests
 			}
 		}
 
+		[Fact]
+		public void MissingDisplayedFirmwarePassesTheCheckWithoutImport()
+		{
+			using (PanelHost host = new PanelHost(PanelHost.DISPLAYED_FIRMWARE))
+			{
+				host.Open();
+				host.Set(PanelHost.STATES + "Synchronization|ATB#value", "1");
+
+				Assert.Empty(host.Shown);
+				Assert.True(host.Enabled("btnModifyPassword"));
+				Assert.False(host.Enabled("btnImport"));
+			}
+		}
+
 		[Theory]
 		[InlineData("V2.7IEXX", "1", true)]
 		[InlineData("V2.1IEXX", "1", false)]

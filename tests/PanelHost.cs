@@ -8,6 +8,7 @@ namespace SafetyPanel.Tests
 	using System;
 	using System.Collections.Generic;
 	using System.IO;
+	using System.Linq;
 	using System.Threading;
 	using System.Windows.Forms;
 	using Xunit;
@@ -24,7 +25,7 @@ namespace SafetyPanel.Tests
 		public const string DISPLAYED_FIRMWARE = "MDL#Topology|CFG#System_Current|CFG#Drive_Current|PRM#Drive_Identification|ATB#Drive_Displayed Version";
 		public const string COMPATIBILITY_MODE = "MDL#Environment|CFG#States|CFG#AdditionnalStates|CFG#CommunicationMode|PRM#CompatibilityMode|ATB#value";
 
-		public readonly Drive Drive = Drive.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "drive.txt"));
+		public readonly Drive Drive;
 		public readonly SafetyPanel Panel = new SafetyPanel();
 		public readonly Kernel Kernel;
 
@@ -34,8 +35,15 @@ namespace SafetyPanel.Tests
 		public readonly List<string> Shown = new List<string>();
 		private readonly Form form = new Form();
 
-		public PanelHost()
+		/// <summary>
+		/// The drive of drive.txt, less the lines that start with <paramref name="missing"/>.
+		/// </summary>
+		public PanelHost(string missing = null)
 		{
+			string file = Path.GetTempFileName();
+			File.WriteAllLines(file, File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "drive.txt")).Where(line => missing == null || !line.StartsWith(missing)));
+			this.Drive = Drive.Load(file);
+			File.Delete(file);
 			this.Kernel = Program.CreateKernel(this.Drive);
 			this.Kernel.GetBrick<SystemDeviceBrick>().functionManager.ShowDialog = (msgConf, lines) => this.Shown.AddRange(lines);
 			this.form.ClientSize = this.Panel.Size;
@@ -55,8 +63,8 @@ namespace SafetyPanel.Tests
 		}
 
 		/// <summary>
-		/// Clicks the button and waits, bounded, for the worker that runs the safety service (the registered one, or
-		/// the given one); returns what the service received.
+		/// Clicks the button and, handling the form's messages, waits, bounded, for the worker that runs the safety
+		/// service (the registered one, or the given one); returns what the service received.
 		/// </summary>
 		public object[] Click(string name, Func<object[], object[]> service = null)
 		{
@@ -71,8 +79,7 @@ namespace SafetyPanel.Tests
 			};
 			this.Find<Button>(name).PerformClick();
 
-			Assert.True(SpinWait.SpinUntil(() => worker != null, 5000));
-			Assert.True(worker.Join(5000));
+			Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return worker != null && !worker.IsAlive; }, 5000));
 			Assert.NotSame(Thread.CurrentThread, worker);
 			return received;
 		}

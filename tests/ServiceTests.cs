@@ -2,7 +2,9 @@ namespace SafetyPanel.Tests
 {
 	using SafetyUtils;
 	using System;
+	using System.Collections.Generic;
 	using System.Reflection;
+	using System.Threading;
 	using System.Windows.Forms;
 	using Xunit;
 
@@ -18,6 +20,8 @@ namespace SafetyPanel.Tests
 			{
 				host.Open();
 				host.Set(PanelHost.RAM + "STOA|ATB#Value", "L34");
+				List<Thread> redrawnOn = new List<Thread>();
+				host.Find<Control>("txtLI4").TextChanged += (sender, e) => redrawnOn.Add(Thread.CurrentThread);
 
 				object[] received = host.Click("btnConfigure");
 
@@ -25,6 +29,7 @@ namespace SafetyPanel.Tests
 				Assert.Same(host.Find<Control>("btnConfigure"), received[1]);
 				Assert.True(host.Enabled("btnResetSafety"));
 				Assert.Equal("LI4: STO", host.Text("txtLI4"));
+				Assert.Same(Thread.CurrentThread, Assert.Single(redrawnOn));
 			}
 		}
 
@@ -49,13 +54,14 @@ namespace SafetyPanel.Tests
 		[InlineData(true, "LI3")]
 		[InlineData(false, "LI3: STO")]
 		[InlineData("done", "LI3: STO")]
+		[InlineData(null, "LI3: STO")]
 		public void ResetSafetyClearsTheSummaryOnlyOnSuccess(object result, string li3)
 		{
 			using (PanelHost host = new PanelHost())
 			{
 				host.Set(PanelHost.STATES + "SafetyStatus|ATB#value", "1");
 				host.Open();
-				host.Click("btnResetSafety", parameters => new[] { result });
+				host.Click("btnResetSafety", parameters => result == null ? null : new[] { result });
 
 				Assert.Equal(li3, host.Text("txtLI3"));
 				Assert.True(host.Enabled("btnResetSafety"));
