@@ -81,9 +81,9 @@ namespace SafetyPanel
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (this.c != null))
+			if (disposing && (this.components != null))
 			{
-				this.c.Dispose();
+				this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -44,7 +44,7 @@ namespace SafetyPanel
 		protected bool bIsScaled = false;
 		private Button button = null;
 
-		protected System.ComponentModel.IContainer c = null;
+		protected System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Import is enabled only when the displayed firmware version is in this set. The version
