@@ -132,7 +132,6 @@ namespace SafetyPanel
 
 				// Call the status functions...
 				this.statesManager.InitializeSafeyStatus();
-				var hmisAttr = this.statesManager.hmisAttri;
 				this.statesManager.InitializeSafetyPassworsStatus();
 				this.statesManager.InitializeConnectionStatus();
 

@@ -84,8 +84,6 @@ namespace SafetyUtils
 			get { return this.safetyAttr.AsString().Equals("1"); }
 		}
 
-		public IAttribute hmisAttri { get; private set; }
-
 		public IAttribute STOAValAttr { get; private set; }
 
 		public IAttribute SLSAValAttr { get; private set; }
@@ -104,7 +102,6 @@ namespace SafetyUtils
 
 		public void InitializeSafeyStatus()
 		{
-			this.hmisAttri = this.GetParameter("HMIS");
 			this.safetyAttr.ValueChanged += new IAttributeValueChangedHandler(this.safetyAttr_ValueChanged);
 		}
 
